@@ -1,0 +1,9 @@
+namespace LanteDex.Controls
+{
+    public sealed class ImageViewer : PageBase
+    {
+        public ImageViewer() : base(false)
+        {
+        }
+    }
+}
