@@ -15,6 +15,7 @@ namespace LanteDex.Tests
     public class ListViewModelTests : IDisposable
     {
         private const string FilePath = "/Assets/Data/ListViewModelTests.json";
+        private static readonly string FullPath = Path.Combine(AppContext.BaseDirectory, FilePath.TrimStart('/'));
 
         private class FileConfig : SectionConfigBase<LocalStorageDataConfig, MenuSchema>
         {
@@ -33,13 +34,12 @@ namespace LanteDex.Tests
 
         private static void WriteSites(params string[] titles)
         {
-            File.WriteAllText(Path.Combine(AppContext.BaseDirectory, FilePath.TrimStart('/')),
-                "[" + string.Join(",", titles.Select(t => "{\"Title\":\"" + t + "\",\"Url\":\"http://example.org/\"}")) + "]");
+            File.WriteAllText(FullPath, "[" + string.Join(",", titles.Select(t => "{\"Title\":\"" + t + "\",\"Url\":\"http://example.org/\"}")) + "]");
         }
 
         public void Dispose()
         {
-            File.Delete(Path.Combine(AppContext.BaseDirectory, FilePath.TrimStart('/')));
+            File.Delete(FullPath);
         }
 
         [Fact]
@@ -63,7 +63,7 @@ namespace LanteDex.Tests
             Assert.Empty(_model.Items);
             Assert.True(_model.HasLoadDataErrors);
 
-            File.WriteAllText(Path.Combine(AppContext.BaseDirectory, FilePath.TrimStart('/')), "[{");
+            File.WriteAllText(FullPath, "[{");
             await _model.LoadDataAsync(false);
             Assert.Empty(_model.Items);
             Assert.True(_model.HasLoadDataErrors);
