@@ -11,8 +11,8 @@ using Xunit;
 
 namespace LanteDex.Tests
 {
-    // Jobs 1 and 3: the phone launches the app, shows the main page, and a tap on the Websites
-    // header opens the Websites page with the shipped data.
+    // The phone launches the app, shows the main page, and a tap on the Websites header opens
+    // the Websites page with the shipped data.
     public class AppTests
     {
         private static string Run(string taps)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LanteDex.Tests
 {
-    // Job 2: the XAML runtime asks the app for its types and members through IXamlMetadataProvider.
+    // The XAML runtime asks the app for its types and members through IXamlMetadataProvider.
     public class XamlTypeTests
     {
         private readonly IXamlMetadataProvider _app = new App();
