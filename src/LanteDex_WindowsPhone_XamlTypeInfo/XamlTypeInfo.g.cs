@@ -1127,7 +1127,7 @@ namespace LanteDex.LanteDex_WindowsPhone_XamlTypeInfo
             switch (longMemberName)
             {
             case "AppStudio.Common.Controls.Html2Xaml.Properties.Html":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Controls.Html2Xaml.Properties");
+                GetXamlTypeByName("AppStudio.Common.Controls.Html2Xaml.Properties");
                 xamlMember = new XamlMember(this, "Html", "String");
                 xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
                 xamlMember.SetIsDependencyProperty();
@@ -1137,61 +1137,61 @@ namespace LanteDex.LanteDex_WindowsPhone_XamlTypeInfo
                 break;
 
             case "LanteDex.Controls.ConnectionNotificationControl.LastUpdateDateTime":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.ConnectionNotificationControl");
+                GetXamlTypeByName("LanteDex.Controls.ConnectionNotificationControl");
                 xamlMember = new XamlMember(this, "LastUpdateDateTime", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_1_ConnectionNotificationControl_LastUpdateDateTime;
                 xamlMember.Setter = set_1_ConnectionNotificationControl_LastUpdateDateTime;
                 break;
             case "LanteDex.Controls.ConnectionNotificationControl.IsNetworkAvailable":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.ConnectionNotificationControl");
+                GetXamlTypeByName("LanteDex.Controls.ConnectionNotificationControl");
                 xamlMember = new XamlMember(this, "IsNetworkAvailable", "Boolean");
                 xamlMember.Getter = get_2_ConnectionNotificationControl_IsNetworkAvailable;
                 xamlMember.SetIsReadOnly();
                 break;
             case "LanteDex.Controls.YouTubeViewer.TitleText":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "TitleText", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_3_YouTubeViewer_TitleText;
                 xamlMember.Setter = set_3_YouTubeViewer_TitleText;
                 break;
             case "LanteDex.Controls.YouTubeViewer.SummaryText":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "SummaryText", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_4_YouTubeViewer_SummaryText;
                 xamlMember.Setter = set_4_YouTubeViewer_SummaryText;
                 break;
             case "LanteDex.Controls.YouTubeViewer.PageTitle":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "PageTitle", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_5_YouTubeViewer_PageTitle;
                 xamlMember.Setter = set_5_YouTubeViewer_PageTitle;
                 break;
             case "LanteDex.Controls.YouTubeViewer.EmbedUrl":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "EmbedUrl", "String");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_6_YouTubeViewer_EmbedUrl;
                 xamlMember.Setter = set_6_YouTubeViewer_EmbedUrl;
                 break;
             case "LanteDex.Controls.YouTubeViewer.NetworkAvailable":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "NetworkAvailable", "Boolean");
                 xamlMember.Getter = get_7_YouTubeViewer_NetworkAvailable;
                 xamlMember.SetIsReadOnly();
                 break;
             case "LanteDex.Controls.YouTubeViewer.NeedsFullScreen":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
+                GetXamlTypeByName("LanteDex.Controls.YouTubeViewer");
                 xamlMember = new XamlMember(this, "NeedsFullScreen", "Boolean");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_8_YouTubeViewer_NeedsFullScreen;
                 xamlMember.Setter = set_8_YouTubeViewer_NeedsFullScreen;
                 break;
             case "AppStudio.Common.Commands.SectionHeaderClickCommand.Command":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Commands.SectionHeaderClickCommand");
+                GetXamlTypeByName("AppStudio.Common.Commands.SectionHeaderClickCommand");
                 xamlMember = new XamlMember(this, "Command", "System.Windows.Input.ICommand");
                 xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
                 xamlMember.SetIsAttachable();
@@ -1199,119 +1199,119 @@ namespace LanteDex.LanteDex_WindowsPhone_XamlTypeInfo
                 xamlMember.Setter = set_9_SectionHeaderClickCommand_Command;
                 break;
             case "AppStudio.Common.Actions.ActionsCommandBar.ActionsSource":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
                 xamlMember = new XamlMember(this, "ActionsSource", "System.Collections.Generic.List`1<AppStudio.Common.Actions.ActionInfo>");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_10_ActionsCommandBar_ActionsSource;
                 xamlMember.Setter = set_10_ActionsCommandBar_ActionsSource;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.Name":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "Name", "String");
                 xamlMember.Getter = get_11_ActionInfo_Name;
                 xamlMember.Setter = set_11_ActionInfo_Name;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.Text":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "Text", "String");
                 xamlMember.Getter = get_12_ActionInfo_Text;
                 xamlMember.Setter = set_12_ActionInfo_Text;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.Style":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "Style", "String");
                 xamlMember.Getter = get_13_ActionInfo_Style;
                 xamlMember.Setter = set_13_ActionInfo_Style;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.Command":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "Command", "System.Windows.Input.ICommand");
                 xamlMember.Getter = get_14_ActionInfo_Command;
                 xamlMember.Setter = set_14_ActionInfo_Command;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.CommandParameter":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "CommandParameter", "Object");
                 xamlMember.Getter = get_15_ActionInfo_CommandParameter;
                 xamlMember.Setter = set_15_ActionInfo_CommandParameter;
                 break;
             case "AppStudio.Common.Actions.ActionInfo.ActionType":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionInfo");
                 xamlMember = new XamlMember(this, "ActionType", "AppStudio.Common.Actions.ActionType");
                 xamlMember.Getter = get_16_ActionInfo_ActionType;
                 xamlMember.Setter = set_16_ActionInfo_ActionType;
                 break;
             case "AppStudio.Common.Actions.ActionsCommandBar.HideOnLandscape":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
                 xamlMember = new XamlMember(this, "HideOnLandscape", "Boolean");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_17_ActionsCommandBar_HideOnLandscape;
                 xamlMember.Setter = set_17_ActionsCommandBar_HideOnLandscape;
                 break;
             case "AppStudio.Common.Actions.ActionsCommandBar.IsVisible":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
+                GetXamlTypeByName("AppStudio.Common.Actions.ActionsCommandBar");
                 xamlMember = new XamlMember(this, "IsVisible", "Boolean");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_18_ActionsCommandBar_IsVisible;
                 xamlMember.Setter = set_18_ActionsCommandBar_IsVisible;
                 break;
             case "LanteDex.MainPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.MainPage");
+                GetXamlTypeByName("LanteDex.MainPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.MainViewModel");
                 xamlMember.Getter = get_19_MainPage_ViewModel;
                 xamlMember.Setter = set_19_MainPage_ViewModel;
                 break;
             case "LanteDex.Views.AboutTheMELNETRATeamListPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.AboutTheMELNETRATeamListPage");
+                GetXamlTypeByName("LanteDex.Views.AboutTheMELNETRATeamListPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.ListViewModel`2<AppStudio.DataProviders.LocalStorage.LocalStorageDataConfig, AppStudio.DataProviders.Html.HtmlSchema>");
                 xamlMember.Getter = get_20_AboutTheMELNETRATeamListPage_ViewModel;
                 xamlMember.Setter = set_20_AboutTheMELNETRATeamListPage_ViewModel;
                 break;
             case "LanteDex.Views.WebsitesListPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.WebsitesListPage");
+                GetXamlTypeByName("LanteDex.Views.WebsitesListPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.ListViewModel`2<AppStudio.DataProviders.LocalStorage.LocalStorageDataConfig, AppStudio.DataProviders.Menu.MenuSchema>");
                 xamlMember.Getter = get_21_WebsitesListPage_ViewModel;
                 xamlMember.Setter = set_21_WebsitesListPage_ViewModel;
                 break;
             case "LanteDex.Views.ContactDetailsListPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.ContactDetailsListPage");
+                GetXamlTypeByName("LanteDex.Views.ContactDetailsListPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.ListViewModel`2<AppStudio.DataProviders.LocalStorage.LocalStorageDataConfig, AppStudio.DataProviders.Html.HtmlSchema>");
                 xamlMember.Getter = get_22_ContactDetailsListPage_ViewModel;
                 xamlMember.Setter = set_22_ContactDetailsListPage_ViewModel;
                 break;
             case "LanteDex.Views.YouTubeListPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.YouTubeListPage");
+                GetXamlTypeByName("LanteDex.Views.YouTubeListPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.ListViewModel`2<AppStudio.DataProviders.YouTube.YouTubeDataConfig, AppStudio.DataProviders.YouTube.YouTubeSchema>");
                 xamlMember.Getter = get_23_YouTubeListPage_ViewModel;
                 xamlMember.Setter = set_23_YouTubeListPage_ViewModel;
                 break;
             case "LanteDex.Views.YouTubeDetailPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.YouTubeDetailPage");
+                GetXamlTypeByName("LanteDex.Views.YouTubeDetailPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.DetailViewModel`2<AppStudio.DataProviders.YouTube.YouTubeDataConfig, AppStudio.DataProviders.YouTube.YouTubeSchema>");
                 xamlMember.Getter = get_24_YouTubeDetailPage_ViewModel;
                 xamlMember.Setter = set_24_YouTubeDetailPage_ViewModel;
                 break;
             case "LanteDex.Views.FacebookListPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.FacebookListPage");
+                GetXamlTypeByName("LanteDex.Views.FacebookListPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.ListViewModel`2<AppStudio.DataProviders.Facebook.FacebookDataConfig, AppStudio.DataProviders.Facebook.FacebookSchema>");
                 xamlMember.Getter = get_25_FacebookListPage_ViewModel;
                 xamlMember.Setter = set_25_FacebookListPage_ViewModel;
                 break;
             case "LanteDex.Views.FacebookDetailPage.ViewModel":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Views.FacebookDetailPage");
+                GetXamlTypeByName("LanteDex.Views.FacebookDetailPage");
                 xamlMember = new XamlMember(this, "ViewModel", "LanteDex.ViewModels.DetailViewModel`2<AppStudio.DataProviders.Facebook.FacebookDataConfig, AppStudio.DataProviders.Facebook.FacebookSchema>");
                 xamlMember.Getter = get_26_FacebookDetailPage_ViewModel;
                 xamlMember.Setter = set_26_FacebookDetailPage_ViewModel;
                 break;
             case "LanteDex.Controls.ErrorNotificationControl.IsVisible":
-                _ = (XamlUserType) GetXamlTypeByName("LanteDex.Controls.ErrorNotificationControl");
+                GetXamlTypeByName("LanteDex.Controls.ErrorNotificationControl");
                 xamlMember = new XamlMember(this, "IsVisible", "Boolean");
                 xamlMember.SetIsDependencyProperty();
                 xamlMember.Getter = get_27_ErrorNotificationControl_IsVisible;
                 xamlMember.Setter = set_27_ErrorNotificationControl_IsVisible;
                 break;
             case "AppStudio.Common.Commands.ItemClickCommand.Command":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Commands.ItemClickCommand");
+                GetXamlTypeByName("AppStudio.Common.Commands.ItemClickCommand");
                 xamlMember = new XamlMember(this, "Command", "System.Windows.Input.ICommand");
                 xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
                 xamlMember.SetIsAttachable();
@@ -1319,43 +1319,43 @@ namespace LanteDex.LanteDex_WindowsPhone_XamlTypeInfo
                 xamlMember.Setter = set_28_ItemClickCommand_Command;
                 break;
             case "Windows.UI.Color.A":
-                _ = (XamlUserType) GetXamlTypeByName("Windows.UI.Color");
+                GetXamlTypeByName("Windows.UI.Color");
                 xamlMember = new XamlMember(this, "A", "Byte");
                 xamlMember.Getter = get_29_Color_A;
                 xamlMember.Setter = set_29_Color_A;
                 break;
             case "Windows.UI.Color.B":
-                _ = (XamlUserType) GetXamlTypeByName("Windows.UI.Color");
+                GetXamlTypeByName("Windows.UI.Color");
                 xamlMember = new XamlMember(this, "B", "Byte");
                 xamlMember.Getter = get_30_Color_B;
                 xamlMember.Setter = set_30_Color_B;
                 break;
             case "Windows.UI.Color.G":
-                _ = (XamlUserType) GetXamlTypeByName("Windows.UI.Color");
+                GetXamlTypeByName("Windows.UI.Color");
                 xamlMember = new XamlMember(this, "G", "Byte");
                 xamlMember.Getter = get_31_Color_G;
                 xamlMember.Setter = set_31_Color_G;
                 break;
             case "Windows.UI.Color.R":
-                _ = (XamlUserType) GetXamlTypeByName("Windows.UI.Color");
+                GetXamlTypeByName("Windows.UI.Color");
                 xamlMember = new XamlMember(this, "R", "Byte");
                 xamlMember.Getter = get_32_Color_R;
                 xamlMember.Setter = set_32_Color_R;
                 break;
             case "AppStudio.Common.Converters.RichTextBlockStyleConverter.LargeStyle":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
+                GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
                 xamlMember = new XamlMember(this, "LargeStyle", "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_33_RichTextBlockStyleConverter_LargeStyle;
                 xamlMember.Setter = set_33_RichTextBlockStyleConverter_LargeStyle;
                 break;
             case "AppStudio.Common.Converters.RichTextBlockStyleConverter.NormalStyle":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
+                GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
                 xamlMember = new XamlMember(this, "NormalStyle", "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_34_RichTextBlockStyleConverter_NormalStyle;
                 xamlMember.Setter = set_34_RichTextBlockStyleConverter_NormalStyle;
                 break;
             case "AppStudio.Common.Converters.RichTextBlockStyleConverter.SmallStyle":
-                _ = (XamlUserType) GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
+                GetXamlTypeByName("AppStudio.Common.Converters.RichTextBlockStyleConverter");
                 xamlMember = new XamlMember(this, "SmallStyle", "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_35_RichTextBlockStyleConverter_SmallStyle;
                 xamlMember.Setter = set_35_RichTextBlockStyleConverter_SmallStyle;
